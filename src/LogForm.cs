@@ -89,19 +89,12 @@ namespace Netdrive
                     return;
                 }
 
-                // Load the XML file and deserialize it into the constant object
-                XmlSerializer serializer = new XmlSerializer(typeof(constant));
-                // The file is deserialized as one constant object without decryption. Any
-                // exception is swallowed below, and the fields are left as they were.
-                using (FileStream stream = new FileStream(filePath, FileMode.Open))
+                // The file holds the provider's encrypted list: show its buckets and its first entry
+                var credentials = LoadAllCredentials(filePath);
+                UpdateBucketNamesComboBox(credentials);
+                if (credentials.Any())
                 {
-                    constant savedCredentials = (constant)serializer.Deserialize(stream);
-
-                    // Populate the input fields in the form
-                    textBox_Access_Key.Text = savedCredentials.AccessKey;
-                    textBox_Secret_Key.Text = savedCredentials.SecretKey;
-                    comboDrives.Text = savedCredentials.Region;
-                    txtBucketName.Text = savedCredentials.BucketName;
+                    PopulateFieldsWithCredentials(credentials.First());
                 }
             }
             catch (Exception ex)
@@ -140,9 +133,7 @@ namespace Netdrive
         private void UpdateTooltip(TextBox textBox)
         {
             // Masked fields show a fixed label so the tooltip never displays their contents.
-            // comboDrives and the key boxes use PasswordChar rather than UseSystemPasswordChar,
-            // though, so this test is false for them.
-            string tooltipText = textBox.UseSystemPasswordChar ? "Password field" : textBox.Text;
+            string tooltipText = textBox.UseSystemPasswordChar || textBox.PasswordChar != '\0' ? "Password field" : textBox.Text;
             _toolTip.SetToolTip(textBox, tooltipText);
             _toolTip.Show(tooltipText, textBox, 0, textBox.Height);
         }

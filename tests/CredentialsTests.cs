@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xunit;
@@ -85,6 +86,49 @@ namespace Netdrive.Tests
 
                 Assert.Equal("Bucket credentials not found.", session.Messages.Last());
                 Assert.Equal(new[] { "edited", "AK9", "SK9", "us-west-2" }, session.Fields());
+            });
+        }
+
+        [Fact]
+        public void ChoosingAProviderShowsItsOwnSavedCredentials()
+        {
+            ProgramSession.Run(session =>
+            {
+                session.Open();
+                Save(session, Alpha);
+
+                session.Log.DDOnCloud.SelectedItem = "AWS";
+                Assert.Equal("No saved credentials found for AWS. Please enter new credentials.", session.Messages.Last());
+                Assert.Equal(new[] { "", "", "", "" }, session.Fields());
+                Save(session, Beta);
+
+                session.Log.DDOnCloud.SelectedItem = "Lyve";
+                Assert.Equal(Alpha, session.Fields());
+                Assert.Equal(new[] { "alpha" }, session.Log.comboBucketNames.Items.Cast<string>());
+
+                session.Log.DDOnCloud.SelectedItem = "AWS";
+                Assert.Equal(Beta, session.Fields());
+                Assert.Equal(new[] { "beta" }, session.Log.comboBucketNames.Items.Cast<string>());
+            });
+        }
+
+        [Fact]
+        public void TooltipsShowTextButNotMaskedFields()
+        {
+            ProgramSession.Run(session =>
+            {
+                session.Open();
+                session.Enter(Alpha[0], Alpha[1], Alpha[2], Alpha[3]);
+                var toolTip = (ToolTip)session.PrivateField("_toolTip");
+                MethodInfo mouseEnter = typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                foreach (TextBox masked in new[] { session.Log.textBox_Access_Key, session.Log.textBox_Secret_Key, session.Log.comboDrives })
+                {
+                    mouseEnter.Invoke(masked, new object[] { System.EventArgs.Empty });
+                    Assert.Equal("Password field", toolTip.GetToolTip(masked));
+                }
+                mouseEnter.Invoke(session.Log.txtBucketName, new object[] { System.EventArgs.Empty });
+                Assert.Equal("alpha", toolTip.GetToolTip(session.Log.txtBucketName));
             });
         }
     }
