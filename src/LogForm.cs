@@ -627,9 +627,12 @@ namespace Netdrive
             };
 
             // This must run before the save. If the user declines or the folder cannot be created,
-            // SaveAllCredentials will still attempt the write, and File.WriteAllText throws into
-            // the click handler.
+            // nothing is saved.
             CheckAndCreateCredentialsFolder();
+            if (!Directory.Exists(credentialsFolderPath))
+            {
+                return;
+            }
 
             string filePath = Path.Combine(credentialsFolderPath, $"{cloudName}_credentials.xml");
 

@@ -44,6 +44,12 @@ namespace Netdrive.Tests
             ProgramSession.Run(session =>
             {
                 session.Open();
+                session.Answer = DialogResult.No;
+                Save(session, Alpha);
+                Assert.Equal("You need to grant permission to create the credentials folder.", session.Messages.Last());
+                Assert.False(Directory.Exists(session.CredentialsFolder));
+
+                session.Answer = DialogResult.Yes;
                 Save(session, Alpha);
                 Save(session, Beta);
                 Save(session, new[] { "alpha", "AK3", "SK3", "us-east-1" });

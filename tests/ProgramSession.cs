@@ -15,7 +15,7 @@ namespace Netdrive.Tests
 {
     // Opens the program's two windows as Program.Main joins them, on a UI thread of their own,
     // with what they write kept under a temporary folder. Every message box is recorded and
-    // answered Yes.
+    // given Answer.
     sealed class ProgramSession
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -23,6 +23,7 @@ namespace Netdrive.Tests
 
         public readonly string Root = Directory.CreateDirectory(Path.Combine(TestsTemp, Guid.NewGuid().ToString())).FullName;
         public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.Yes;
         public FormIndex Index;
         public LogForm Log;
         readonly HashSet<Form> answered = new HashSet<Form>();
@@ -118,7 +119,7 @@ namespace Netdrive.Tests
             {
                 answered.Add(box);
                 Messages.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
-                box.DialogResult = DialogResult.Yes;
+                box.DialogResult = Answer;
             }
         }
 
