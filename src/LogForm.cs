@@ -96,9 +96,15 @@ namespace Netdrive
                 {
                     PopulateFieldsWithCredentials(credentials.First());
                 }
+                else
+                {
+                    MessageBox.Show($"The saved credentials for {cloudName} could not be read.", "Load Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    ClearCredentialFields();
+                }
             }
             catch (Exception ex)
             {
+                MessageBox.Show("Error loading credentials: " + ex.Message, "Load Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -730,8 +736,8 @@ namespace Netdrive
 
         /// <summary>
         /// Returns an empty list when the file is missing or when decryption or deserialization
-        /// fails in any way. Callers therefore treat an unreadable file the same as a provider with
-        /// no saved buckets.
+        /// fails in any way. Callers other than LoadSavedCredentials therefore treat an unreadable
+        /// file the same as a provider with no saved buckets.
         /// </summary>
         private List<constant> LoadAllCredentials(string filePath)
         {
