@@ -333,6 +333,7 @@ namespace Netdrive
             {
                 MessageBox.Show("Unable to perform requested action: " + Environment.NewLine + "Server Response:" + Environment.NewLine + ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Cursor.Current = Cursors.Default;
+                throw;
 
             }
          
@@ -516,10 +517,9 @@ namespace Netdrive
                 {
                     try
                     {
-                        // The listing runs on a worker thread that updates ListView and label
-                        // controls directly. This depends on CheckForIllegalCrossThreadCalls being
-                        // turned off above.
-                        await Task.Run(async () => await MountS3Bucket(tempFolder, driveLetter, cloudName, listViewToPopulate));
+                        // The listing is awaited on the UI thread, which owns the ListView and label
+                        // controls that MountS3Bucket updates.
+                        await MountS3Bucket(tempFolder, driveLetter, cloudName, listViewToPopulate);
                         isMounted = true; // Update the mounted status
 
                         // Display the success message

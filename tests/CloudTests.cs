@@ -48,6 +48,7 @@ namespace Netdrive.Tests
                 Mount(session);
 
                 Assert.Equal("Successfully mounted DataCore", session.Index.labelSuccessful.Text);
+                Assert.Equal("Bucket Mounted Successfully", session.Messages.Last());
                 Assert.Equal(new[] { "..\\escape.txt 1", "a.txt 5", "docs/b.txt 3" },
                     session.Index.listViewDataCore.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[2].Text));
                 string mounts = Path.Combine(session.Root, "config", "YourAppName");
@@ -66,9 +67,13 @@ namespace Netdrive.Tests
                 session.Open();
                 session.Enter("no-such-bucket", "key", "secret", Endpoint);
 
-                Mount(session);
+                session.Click("mountButton1");
+                session.PumpUntil(() => session.Messages.Count == 3);
 
-                Assert.StartsWith("Unable to perform requested action: ", session.Messages.Last());
+                Assert.StartsWith("Unable to perform requested action: ", session.Messages[1]);
+                Assert.StartsWith("Unable to mount the cloud: ", session.Messages[2]);
+                Assert.False(session.Index.labelSuccessful.Visible);
+                Assert.False((bool)session.PrivateField("isMounted"));
                 Assert.Empty(session.Index.lstview_lyve1.Items);
             });
         }

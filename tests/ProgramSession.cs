@@ -14,8 +14,8 @@ using Xunit;
 namespace Netdrive.Tests
 {
     // Opens the program's two windows as Program.Main joins them, on a UI thread of their own,
-    // with what they write kept under a temporary folder. Every message box is recorded and
-    // given Answer.
+    // with what they write kept under a temporary folder. Every message box is recorded, marked
+    // when another thread shows it, and given Answer.
     sealed class ProgramSession
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
@@ -118,7 +118,7 @@ namespace Netdrive.Tests
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && !answered.Contains(f)).ToList())
             {
                 answered.Add(box);
-                Messages.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
+                Messages.Add((box.InvokeRequired ? "Off the UI thread: " : "") + box.GetType().GetField("msgbox_text", Private).GetValue(box));
                 box.DialogResult = Answer;
             }
         }
