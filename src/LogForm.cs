@@ -274,12 +274,11 @@ namespace Netdrive
 
 
 
-                // One ListObjects call returns a single page of results, so only the first page of
-                // keys is listed and turned into placeholders.
-                var listObjectsResponse = await client.ListObjectsAsync(myCreds.BucketName, "");
+                // Every page of keys is listed and turned into placeholders.
+                var s3Objects = await ListAllObjects(client, new ListObjectsRequest { BucketName = myCreds.BucketName, Prefix = "" });
                 listView.Items.Clear();
 
-                foreach (var obj in listObjectsResponse.S3Objects)
+                foreach (var obj in s3Objects)
                 {
                     ListViewItem item = new ListViewItem(obj.Key);
                     item.SubItems.Add(obj.LastModified.ToString());
@@ -372,6 +371,23 @@ namespace Netdrive
         }
 
         /// <summary>
+        /// One ListObjects call returns a single page of results, so each truncated page is
+        /// followed by a call that starts after its last key, until every key is listed.
+        /// </summary>
+        private static async Task<List<S3Object>> ListAllObjects(IAmazonS3 client, ListObjectsRequest request)
+        {
+            var listObjectsResponse = await client.ListObjectsAsync(request);
+            List<S3Object> s3Objects = listObjectsResponse.S3Objects;
+            while (listObjectsResponse.IsTruncated)
+            {
+                request.Marker = s3Objects.Last().Key;
+                listObjectsResponse = await client.ListObjectsAsync(request);
+                s3Objects.AddRange(listObjectsResponse.S3Objects);
+            }
+            return s3Objects;
+        }
+
+        /// <summary>
         /// The CloudName parameter is not read. The provider is decided only by the credential
         /// fields currently on the form.
         /// </summary>
@@ -418,13 +434,11 @@ namespace Netdrive
 
                 // Prefix narrows the listing to keys that start with subfolder. An empty string
                 // lists from the bucket root.
-                var listObjectsResponse = await client.ListObjectsAsync(new ListObjectsRequest
+                return await ListAllObjects(client, new ListObjectsRequest
                 {
                     BucketName = myCreds.BucketName,
                     Prefix = subfolder
                 });
-
-                return listObjectsResponse.S3Objects;
             }
             catch (AmazonS3Exception s3Ex)
             {

@@ -79,6 +79,27 @@ namespace Netdrive.Tests
         }
 
         [Fact]
+        public void MountAndListTakeEveryPageOfABigBucket()
+        {
+            // One listing page holds at most 1000 keys.
+            string bucket = Bucket(Enumerable.Range(0, 1001).SelectMany(i => new[] { $"k{i:D4}", "x" }).ToArray());
+            ProgramSession.Run(session =>
+            {
+                session.Open();
+                session.Enter(bucket, "key", "secret", Endpoint);
+
+                Mount(session);
+                string mount = Directory.GetDirectories(Path.Combine(session.Root, "config", "YourAppName")).Single();
+                Assert.Equal(1001, session.Index.lstview_lyve1.Items.Count);
+                Assert.Equal(1001, Directory.GetFiles(mount).Length);
+
+                session.InvokePrivate("ListButton1_Click", null, EventArgs.Empty);
+                session.PumpUntil(() => !session.Log.Visible);
+                Assert.Equal(1001, session.Index.listViewwasabi.Items.Count);
+            });
+        }
+
+        [Fact]
         public void ListShowsTheObjectsUnderTheFolderInTheIndex()
         {
             string bucket = Bucket("a.txt", "hello", "docs/b.txt", "abc", "docs/c.txt", "abcd");
