@@ -313,11 +313,9 @@ namespace Netdrive
 
                     try
                     {
-                        // The object's size is passed as the buffer size hint, and the file is
-                        // created empty. Convert.ToInt32 throws for objects over int.MaxValue
-                        // bytes, and that error is caught below, so only that one placeholder is
-                        // skipped.
-                        File.Create(newfilePath, Convert.ToInt32(obj.Size)).Dispose();
+                        // The file is created empty, whatever the object's size. An error is
+                        // caught below, so only that one placeholder is skipped.
+                        File.Create(newfilePath).Dispose();
                     }
                     catch (Exception ex)
                     {

@@ -38,7 +38,7 @@ namespace Netdrive.Tests
         {
             // The climbing key is written with "\", the separator MountS3Bucket turns "/" into:
             // Mono's Uri drops a ".." segment from the request path, so "../escape.txt" can't be put.
-            string bucket = Bucket("a.txt", "hello", "docs/b.txt", "abc", "..\\escape.txt", "x");
+            string bucket = Bucket("a.txt", "hello", "docs/b.txt", "abc", "..\\escape.txt", "x", "empty.txt", "");
             ProgramSession.Run(session =>
             {
                 session.Open();
@@ -49,13 +49,13 @@ namespace Netdrive.Tests
 
                 Assert.Equal("Successfully mounted DataCore", session.Index.labelSuccessful.Text);
                 Assert.Equal("Bucket Mounted Successfully", session.Messages.Last());
-                Assert.Equal(new[] { "..\\escape.txt 1", "a.txt 5", "docs/b.txt 3" },
+                Assert.Equal(new[] { "..\\escape.txt 1", "a.txt 5", "docs/b.txt 3", "empty.txt 0" },
                     session.Index.listViewDataCore.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[2].Text));
                 string mounts = Path.Combine(session.Root, "config", "YourAppName");
                 string mount = Directory.GetFileSystemEntries(mounts).Single();
                 Assert.Equal(0, new FileInfo(Path.Combine(mount, "a.txt")).Length);
                 Assert.Equal(0, new FileInfo(Path.Combine(mount, "docs", "b.txt")).Length);
-                Assert.Equal(new[] { Path.Combine(mount, "a.txt"), Path.Combine(mount, "docs") }, Directory.GetFileSystemEntries(mount).OrderBy(p => p));
+                Assert.Equal(new[] { Path.Combine(mount, "a.txt"), Path.Combine(mount, "docs"), Path.Combine(mount, "empty.txt") }, Directory.GetFileSystemEntries(mount).OrderBy(p => p));
             });
         }
 
