@@ -50,7 +50,7 @@ namespace Netdrive
             this.SaveButton1 = new MaterialSkin.Controls.MaterialButton();
             this.mountButton1 = new MaterialSkin.Controls.MaterialButton();
             this.pictureBox_spinner = new System.Windows.Forms.PictureBox();
-            this.comboDrives = new System.Windows.Forms.TextBox();
+            this.txtRegion = new System.Windows.Forms.TextBox();
             this.materialLabel3 = new MaterialSkin.Controls.MaterialLabel();
             this.textBox_Secret_Key = new System.Windows.Forms.TextBox();
             this.materialLabel4 = new MaterialSkin.Controls.MaterialLabel();
@@ -161,7 +161,7 @@ namespace Netdrive
             this.panel4.Controls.Add(this.materialLabel7);
             this.panel4.Controls.Add(this.panel5);
             this.panel4.Controls.Add(this.pictureBox_spinner);
-            this.panel4.Controls.Add(this.comboDrives);
+            this.panel4.Controls.Add(this.txtRegion);
             this.panel4.Controls.Add(this.materialLabel3);
             this.panel4.Controls.Add(this.textBox_Secret_Key);
             this.panel4.Controls.Add(this.materialLabel4);
@@ -347,19 +347,19 @@ namespace Netdrive
             this.pictureBox_spinner.TabStop = false;
             this.pictureBox_spinner.Visible = false;
             // 
-            // comboDrives
+            // txtRegion
             // 
-            this.comboDrives.BackColor = System.Drawing.Color.Silver;
-            this.comboDrives.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.comboDrives.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.comboDrives.Font = new System.Drawing.Font("Calibri", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.comboDrives.Location = new System.Drawing.Point(8, 340);
-            this.comboDrives.Margin = new System.Windows.Forms.Padding(2);
-            this.comboDrives.Multiline = true;
-            this.comboDrives.Name = "comboDrives";
-            this.comboDrives.PasswordChar = '#';
-            this.comboDrives.Size = new System.Drawing.Size(330, 31);
-            this.comboDrives.TabIndex = 52;
+            this.txtRegion.BackColor = System.Drawing.Color.Silver;
+            this.txtRegion.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtRegion.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.txtRegion.Font = new System.Drawing.Font("Calibri", 10.2F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRegion.Location = new System.Drawing.Point(8, 340);
+            this.txtRegion.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRegion.Multiline = true;
+            this.txtRegion.Name = "txtRegion";
+            this.txtRegion.PasswordChar = '#';
+            this.txtRegion.Size = new System.Drawing.Size(330, 31);
+            this.txtRegion.TabIndex = 52;
             // 
             // materialLabel3
             // 
@@ -512,7 +512,7 @@ namespace Netdrive
         private MaterialSkin.Controls.MaterialButton ListButton1;
         public MaterialSkin.Controls.MaterialButton mountButton1;
         private System.Windows.Forms.PictureBox pictureBox_spinner;
-        public System.Windows.Forms.TextBox comboDrives;
+        public System.Windows.Forms.TextBox txtRegion;
         private MaterialSkin.Controls.MaterialLabel materialLabel3;
         public System.Windows.Forms.TextBox textBox_Secret_Key;
         private MaterialSkin.Controls.MaterialLabel materialLabel4;

@@ -114,7 +114,7 @@ namespace Netdrive
         {
             textBox_Access_Key.Clear();
             textBox_Secret_Key.Clear();
-            comboDrives.Clear();
+            txtRegion.Clear();
             txtBucketName.Clear();
         }
 
@@ -130,8 +130,8 @@ namespace Netdrive
             txtBucketName.MouseEnter += (s, e) => UpdateTooltip(txtBucketName);
             txtBucketName.MouseLeave += (s, e) => _toolTip.Hide(txtBucketName);
 
-            comboDrives.MouseEnter += (s, e) => UpdateTooltip(comboDrives);
-            comboDrives.MouseLeave += (s, e) => _toolTip.Hide(comboDrives);
+            txtRegion.MouseEnter += (s, e) => UpdateTooltip(txtRegion);
+            txtRegion.MouseLeave += (s, e) => _toolTip.Hide(txtRegion);
 
           
         }
@@ -181,7 +181,7 @@ namespace Netdrive
                 var firstCredential = credentials.First();
                 textBox_Access_Key.Text = firstCredential.AccessKey;
                 textBox_Secret_Key.Text = firstCredential.SecretKey;
-                comboDrives.Text = firstCredential.Region;
+                txtRegion.Text = firstCredential.Region;
                 txtBucketName.Text = firstCredential.BucketName;
             }
 
@@ -246,7 +246,7 @@ namespace Netdrive
                 {
                     AccessKey = textBox_Access_Key.Text,
                     SecretKey = textBox_Secret_Key.Text,
-                    Region = comboDrives.Text,
+                    Region = txtRegion.Text,
                     BucketName = txtBucketName.Text
                 };
 
@@ -398,7 +398,7 @@ namespace Netdrive
                 {
                     AccessKey = textBox_Access_Key.Text,
                     SecretKey = textBox_Secret_Key.Text,
-                    Region = comboDrives.Text,
+                    Region = txtRegion.Text,
                     BucketName = txtBucketName.Text
                 };
 
@@ -488,7 +488,7 @@ namespace Netdrive
                 {
                     AccessKey = textBox_Access_Key.Text,
                     SecretKey = textBox_Secret_Key.Text,
-                    Region = comboDrives.Text,
+                    Region = txtRegion.Text,
                     BucketName = txtBucketName.Text,
                     CloudProvider = selectedCloud
                 };
@@ -519,7 +519,7 @@ namespace Netdrive
                 string cloudName = DDOnCloud.SelectedItem?.ToString();
                 // driveLetter is built from the Region text box, not from comboDrive, and
                 // MountS3Bucket does not use its drive argument.
-                string driveLetter = $"{comboDrives.Text}:";
+                string driveLetter = $"{txtRegion.Text}:";
 
                 pictureBox_spinner.Visible = true;  // Show the spinner when operation starts
                 _indexForm.labelSuccessful.Visible = false; // Hide the success message initially
@@ -639,7 +639,7 @@ namespace Netdrive
             {
                 AccessKey = textBox_Access_Key.Text,
                 SecretKey = textBox_Secret_Key.Text,
-                Region = comboDrives.Text,
+                Region = txtRegion.Text,
                 BucketName = txtBucketName.Text,
                 CloudProvider = cloudName
             };
@@ -835,7 +835,7 @@ namespace Netdrive
                 {
                     AccessKey = textBox_Access_Key.Text,
                     SecretKey = textBox_Secret_Key.Text,
-                    Region = comboDrives.Text,
+                    Region = txtRegion.Text,
                     BucketName = txtBucketName.Text
                 };
 
@@ -1112,7 +1112,7 @@ namespace Netdrive
         {
             textBox_Access_Key.Clear();
             textBox_Secret_Key.Clear();
-            comboDrives.Text = string.Empty;
+            txtRegion.Text = string.Empty;
             txtBucketName.Clear();
         }
 
@@ -1120,7 +1120,7 @@ namespace Netdrive
         {
             textBox_Access_Key.Text = credential.AccessKey;
             textBox_Secret_Key.Text = credential.SecretKey;
-            comboDrives.Text = credential.Region;
+            txtRegion.Text = credential.Region;
             txtBucketName.Text = credential.BucketName;
         }
 

@@ -128,7 +128,7 @@ namespace Netdrive.Tests
                 var toolTip = (ToolTip)session.PrivateField("_toolTip");
                 MethodInfo mouseEnter = typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance);
 
-                foreach (TextBox masked in new[] { session.Log.textBox_Access_Key, session.Log.textBox_Secret_Key, session.Log.comboDrives })
+                foreach (TextBox masked in new[] { session.Log.textBox_Access_Key, session.Log.textBox_Secret_Key, session.Log.txtRegion })
                 {
                     mouseEnter.Invoke(masked, new object[] { System.EventArgs.Empty });
                     Assert.Equal("Password field", toolTip.GetToolTip(masked));

@@ -128,11 +128,11 @@ namespace Netdrive.Tests
             Log.txtBucketName.Text = bucket;
             Log.textBox_Access_Key.Text = accessKey;
             Log.textBox_Secret_Key.Text = secretKey;
-            Log.comboDrives.Text = region;
+            Log.txtRegion.Text = region;
         }
 
         public string[] Fields() =>
-            new[] { Log.txtBucketName.Text, Log.textBox_Access_Key.Text, Log.textBox_Secret_Key.Text, Log.comboDrives.Text };
+            new[] { Log.txtBucketName.Text, Log.textBox_Access_Key.Text, Log.textBox_Secret_Key.Text, Log.txtRegion.Text };
 
         public Control Find(string name) => Log.Controls.Find(name, true).Single();
 
