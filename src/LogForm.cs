@@ -501,7 +501,6 @@ namespace Netdrive
                 Netdrive.Resources.constant.Region = credentials.Region;
                 Netdrive.Resources.constant.CloudProvider = credentials.CloudProvider;
                 FormIndex formIndex = new FormIndex(credentials);
-                var bucket_name = txtBucketName.Text;
 
                 // Allow cross-thread access to GUI components
                 CheckForIllegalCrossThreadCalls = false;
@@ -516,7 +515,6 @@ namespace Netdrive
                     Directory.CreateDirectory(tempFolder);
                 }
 
-                string cloudName = DDOnCloud.SelectedItem?.ToString();
                 // driveLetter is built from the Region text box, not from comboDrive, and
                 // MountS3Bucket does not use its drive argument.
                 string driveLetter = $"{txtRegion.Text}:";
@@ -524,18 +522,18 @@ namespace Netdrive
                 pictureBox_spinner.Visible = true;  // Show the spinner when operation starts
                 _indexForm.labelSuccessful.Visible = false; // Hide the success message initially
 
-                var listViewToPopulate = GetListViewForCloud(cloudName);
+                var listViewToPopulate = GetListViewForCloud(selectedCloud);
                 if (listViewToPopulate != null)
                 {
                     try
                     {
                         // The listing is awaited on the UI thread, which owns the ListView and label
                         // controls that MountS3Bucket updates.
-                        await MountS3Bucket(tempFolder, driveLetter, cloudName, listViewToPopulate);
+                        await MountS3Bucket(tempFolder, driveLetter, selectedCloud, listViewToPopulate);
                         isMounted = true; // Update the mounted status
 
                         // Display the success message
-                        _indexForm.labelSuccessful.Text = $"Successfully mounted {cloudName}";
+                        _indexForm.labelSuccessful.Text = $"Successfully mounted {selectedCloud}";
                         _indexForm.labelSuccessful.Visible = true;
 
                         // Automatically hide the success message after 3000 milliseconds (3 seconds)
@@ -820,8 +818,6 @@ namespace Netdrive
 
         private async void ListButton1_Click(object sender, EventArgs e)
         {
-            var bucket_name = txtBucketName.Text;
-
             // Allow cross-thread access to GUI components
             CheckForIllegalCrossThreadCalls = false;
             string subFolder = lyveFolder.Text;
